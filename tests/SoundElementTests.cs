@@ -23,6 +23,6 @@ public class SoundElementTests
 	public void FilenameCreateGivesNullClipAndDefaultRolloff()
 	{
 		var sound = SoundElement.Create("boom.wav", 0.5f);
-		Assert.Equal(("boom.wav", (AudioClip)null, 0.5f, SoundElement.maxDistanceRolloff), (sound.filename, sound.snd, sound.ratio, sound.maxDistance));
+		Assert.Equal(("boom.wav", null, 0.5f, SoundElement.maxDistanceRolloff), (sound.filename, sound.snd, sound.ratio, sound.maxDistance));
 	}
 }
